@@ -130,7 +130,8 @@ void Update () {
 			}
 		}
 
-		// Cycles 0, 1, 2, 0: RED, GREEN, then GREEN_dali is shown.
+		// Cycles 0, 1, 2, 0: RED with both lights dark, GREEN with the dipped light
+		// light_truck_object[0], then GREEN_dali with the high beam light_truck_object[1].
 		if(light_truck_active >= 3){
 			light_truck_active = 0;	
 		}
@@ -143,6 +144,8 @@ void Update () {
 		light_truck_button_GREEN. SetActive (false);
 		light_truck_button_RED. SetActive (true);
 		light_truck_button_GREEN_dali. SetActive (false);
+		light_truck_object[0]. enabled = false;
+		light_truck_object[1]. enabled = false;
 
 		}
 
@@ -150,11 +153,15 @@ void Update () {
 		light_truck_button_GREEN. SetActive (true);
 		light_truck_button_RED. SetActive (false);
 		light_truck_button_GREEN_dali. SetActive (false);
+		light_truck_object[0]. enabled = true;
+		light_truck_object[1]. enabled = false;
 }
 		if(light_truck_active == 2){
 		light_truck_button_GREEN_dali. SetActive (true);
 		light_truck_button_GREEN. SetActive (false);
 		light_truck_button_RED. SetActive (false);
+		light_truck_object[0]. enabled = false;
+		light_truck_object[1]. enabled = true;
 }
 		
 		

@@ -465,8 +465,7 @@ public class Menu_td : MonoBehaviour, IRewardedVideoAdListener
         if (hit01.collider.gameObject == STRELOCHKA_RES[0])
         {
                 // STRELOCHKA_RES[0] raises the step, which lowers the resolution; [1] lowers the
-                // step. ChangeResolution runs before the clamp below, so it sees the unclamped
-                // value.
+                // step. ChangeResolution holds it within 0 to 10.
                 ScreenRender++;
                 ChangeResolution();
         PlaySound_click_button();
@@ -483,10 +482,6 @@ public class Menu_td : MonoBehaviour, IRewardedVideoAdListener
         PlaySound_click_button();
         }
         }
-		// Keeps the step within 0 to 10 after both arrow handlers have run. A press past either
-		// end changes nothing on screen.
-		if (ScreenRender >= 10) { ScreenRender = 10; }
-		if (ScreenRender <= 0)  { ScreenRender = 0;}
 	
 	  if (Input.GetMouseButtonUp(0))  // GOOGLE PLAY
        {
@@ -524,10 +519,9 @@ public class Menu_td : MonoBehaviour, IRewardedVideoAdListener
         PlaySound_click_button();
         }
         }
-		// Wraps the three control modes. Going past 2 gives 0, but going below 0 gives 1, so
-		// stepping left from 0 lands on 1 rather than 2. After this, exactly one Type_contols_*
-		// flag is 1.
-		if (Select_Controls <= -1){Select_Controls = 1;}
+		// Wraps the three control modes both ways: going past 2 gives 0 and going below 0 gives 2.
+		// After this, exactly one Type_contols_* flag is 1.
+		if (Select_Controls <= -1){Select_Controls = 2;}
 		if (Select_Controls >= 3){Select_Controls = 0;}
 		
 		// Control_STATUS[0..2] and [3..5] are two parallel indicator sets, one entry per mode in
@@ -2519,7 +2513,7 @@ public class Menu_td : MonoBehaviour, IRewardedVideoAdListener
                 if (Physics.Raycast(ray, out hit01))
                     if (hit01.collider.gameObject == Seson_button[4])
                     {
-                       
+                       AppodealAds.Unity.Api.Appodeal.show(Appodeal.BANNER_TOP);
                         
                         MENU_SCREEN = 0;
                         OPTIONS_SCREEN = 0;
@@ -2730,12 +2724,13 @@ public class Menu_td : MonoBehaviour, IRewardedVideoAdListener
     }
 	
 	/// <summary>
-	/// Maps ScreenRender to a fullscreen resolution and its percentage label, then stores the step.
-	/// A value outside 0 to 10 matches no branch, so the resolution and label stay as they were,
-	/// but the value is still stored.
+	/// Holds ScreenRender within 0 to 10, maps it to a fullscreen resolution and its percentage
+	/// label, then stores the step. A press past either end applies and stores the end again.
 	/// </summary>
 	private void ChangeResolution()
   {
+		if (ScreenRender >= 10) { ScreenRender = 10; }
+		if (ScreenRender <= 0)  { ScreenRender = 0;}
 	   if(ScreenRender == 0) { Screen.SetResolution(ScreenWidth, ScreenHeight, true); SizeRenderScreen.text = "100%";}
     if(ScreenRender == 1) { Screen.SetResolution(ScreenWidth*95/100, ScreenHeight*95/100, true); SizeRenderScreen.text = "95%";}
     if(ScreenRender == 2) { Screen.SetResolution(ScreenWidth*90/100, ScreenHeight*90/100, true); SizeRenderScreen.text = "90%";}
