@@ -372,8 +372,8 @@ public class Menu_td : MonoBehaviour, IRewardedVideoAdListener
 		 // Integer math truncates: 1920×1080 at step 3 (85%) becomes 1632×918, and a width of 1366
 		 // at step 1 (95%) becomes 1297 rather than 1297.7.
 		 ScreenRender = PlayerPrefs.GetInt("ScreenResolution",ScreenRender);
-         ScreenWidth = Screen.width;
-         ScreenHeight = Screen.height;
+         ScreenWidth = Screen.currentResolution.width;
+         ScreenHeight = Screen.currentResolution.height;
         // The same table appears in ChangeResolution. The two must list the same steps and labels,
         // or the size applied at load will differ from the size applied on a click.
         if(ScreenRender == 0) { Screen.SetResolution(ScreenWidth, ScreenHeight, true); SizeRenderScreen.text = "100%";}

@@ -125,6 +125,10 @@ public class MenuTests : Game
         Assert.Contains("Screen: 1824x1026", Do("click STRELOCHKA_RES[0]"));
         Assert.Equal("95%", Label("SizeRenderScreen"));
         Assert.Equal(1, PlayerPrefs.GetInt("ScreenResolution"));
+
+        // Each menu load takes the step off the display's own size, not off the last one set.
+        Assert.Contains("Screen: 1824x1026", Restart());
+        Assert.Contains("Screen: 1824x1026", Restart());
     }
 
     [Fact]
