@@ -71,6 +71,7 @@ public static class Program
         switch (words[0])
         {
             case "click":
+                if (words.Length < 2) goto default;
                 var button = Find(words[1]);
                 if (!button)
                 {
@@ -84,20 +85,24 @@ public static class Program
                 Engine.Frame();
                 break;
             case "hold":
+                if (words.Length < 3 || !int.TryParse(words[2], out var held) || !words[1].Split('+').All(k => Enum.IsDefined(typeof(KeyCode), k))) goto default;
                 foreach (var key in words[1].Split('+'))
                     Input.keys.Add(Enum.Parse<KeyCode>(key));
-                Frames(int.Parse(words[2]));
+                Frames(held);
                 Input.keys.Clear();
                 Engine.Frame();
                 break;
             case "call":
+                if (words.Length < 2) goto default;
                 var script = Engine.scene.SelectMany(g => g.components).FirstOrDefault(c => c.GetType().GetMethod(words[1]) != null);
                 script?.GetType().GetMethod(words[1]).Invoke(script, null);
                 break;
             case "frames":
-                Frames(int.Parse(words[1]));
+                if (words.Length < 2 || !int.TryParse(words[1], out var count)) goto default;
+                Frames(count);
                 break;
             case "show":
+                if (words.Length < 2) goto default;
                 var target = Find(words[1]);
                 Console.WriteLine(words[1] + ": " + (target ? State(target) : "no object"));
                 break;
