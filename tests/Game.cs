@@ -22,7 +22,6 @@ public abstract class Game
             foreach (var field in type.GetFields(BindingFlags.Public | BindingFlags.Static))
                 field.SetValue(null, field.FieldType.IsValueType ? Activator.CreateInstance(field.FieldType) : null);
         Menu_td.MENU_SCREEN = 1;
-        Screen.SetResolution(1920, 1080, true);
         PlayerPrefs.DeleteAll();
         started = Program.Start();
     }

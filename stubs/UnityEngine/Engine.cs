@@ -108,15 +108,11 @@ namespace UnityEngine
 
     public static class Screen
     {
-        public static int width { get; private set; } = 1920;
-        public static int height { get; private set; } = 1080;
         // The display's own size, which SetResolution does not change.
         public static Resolution currentResolution { get; } = new Resolution { width = 1920, height = 1080 };
 
         public static void SetResolution(int width, int height, bool fullscreen)
         {
-            Screen.width = width;
-            Screen.height = height;
             Console.WriteLine("Screen: " + width + "x" + height);
         }
     }
