@@ -23,13 +23,14 @@ void Start () {
 }
 void Update () {
 gradus_rul = Rul.transform.localEulerAngles.z;
-		// A turns the wheel at Speed_rotate degrees per second; D only sets its flag.
+		// A turns the wheel at Speed_rotate degrees per second; D only sets its flag. Released, the
+		// wheel turns back at the same speed while it stands left of centre (over 180 degrees).
 		if (Input.GetKey (KeyCode.A) ) {
 			Vlevo = 1;
 			Rul.transform.Rotate (0 ,  0 , -Speed_rotate*Time.deltaTime); 
 		} else {
 			Vlevo = 0;
-			if(Rul.transform.eulerAngles.z >= 0){
+			if(Rul.transform.eulerAngles.z > 180){
 				Rul.transform.Rotate(0 , 0, Speed_rotate*Time.deltaTime); 
 
 			}

@@ -24,6 +24,11 @@ public class LevelTests : Game
         float wheel = Program.Find("Rul").transform.eulerAngles.z;
         Do("hold A 30");
         Assert.Equal((wheel - 28 * 1.5f + 360) % 360, Program.Find("Rul").transform.eulerAngles.z, 2);
+        Do("frames 40");
+        wheel = Program.Find("Rul").transform.eulerAngles.z;
+        Assert.True(wheel < 1.5f);
+        Do("frames 10");
+        Assert.Equal(wheel, Program.Find("Rul").transform.eulerAngles.z);
     }
 
     [Fact]
