@@ -239,7 +239,7 @@ public class Menu_td : MonoBehaviour, IRewardedVideoAdListener
     public static int ShowAp;
 
     /// <summary>
-    /// Replaced by each reward callback and passed back as the name in ADS_RV.
+    /// Replaced by each reward callback.
     /// </summary>
     private string showRewardedVideoText = "Show Rewarded Video";
 
@@ -452,7 +452,6 @@ public class Menu_td : MonoBehaviour, IRewardedVideoAdListener
        {
         // Opens the offer panel only; the video itself is started through ADS_RV.
         AddMoneysPanel();
-        PlaySound_click_button();
        }
        }
 	   
@@ -2787,15 +2786,13 @@ public class Menu_td : MonoBehaviour, IRewardedVideoAdListener
     }
 
     /// <summary>
-    /// Does nothing when no rewarded video is loaded. Otherwise it shows the video and at once
-    /// credits 100 coins through onRewardedVideoFinished, without waiting for the SDK callback. The
-    /// 100 matches the "Bonus is 100 coins" text, and the name passed is the last reward message.
+    /// Does nothing when no rewarded video is loaded. Otherwise it shows the video; the SDK credits
+    /// the reward through onRewardedVideoFinished once the video is watched.
     /// </summary>
     public void ADS_RV(){    
     if (Appodeal.isLoaded (Appodeal.REWARDED_VIDEO))
     {        
         Appodeal.show(Appodeal.REWARDED_VIDEO); 
-onRewardedVideoFinished(100, showRewardedVideoText);
 
     }        
 }

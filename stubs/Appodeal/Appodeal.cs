@@ -1,5 +1,6 @@
 // Stand-in for the Appodeal ad SDK: it remembers the ad types that were initialized, prints what
-// it shows or hides, and answers a shown rewarded video as a viewer who watched and closed it.
+// it shows or hides, and answers a shown rewarded video as a viewer who watched it to the end,
+// earned its reward and closed it.
 using System;
 using AppodealAds.Unity.Common;
 
@@ -30,6 +31,8 @@ namespace AppodealAds.Unity.Api
             Console.WriteLine("Appodeal: show " + Name(adType));
             if (adType != REWARDED_VIDEO || rewardedVideoListener == null) return;
             rewardedVideoListener.onRewardedVideoShown();
+            // The reward that the app's ad network settings give for a watched video.
+            rewardedVideoListener.onRewardedVideoFinished(100, "coins");
             rewardedVideoListener.onRewardedVideoClosed();
         }
 
