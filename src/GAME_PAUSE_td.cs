@@ -1,6 +1,7 @@
 using UnityEngine;
 using UnityEngine.UI;
 using System;
+using AppodealAds.Unity.Api;
 /// <summary>
 /// Buttons are scene colliders hit by a ray from the main camera on mouse release or hold; each
 /// check casts its own ray.
@@ -70,13 +71,13 @@ void Start () {
 		Rshowint = PlayerPrefs.GetInt ("ReShow", Rshowint);
 		if (Rshowint >= 4) {
 			
-		// Only a count of exactly 4 calls Appodeal.show(1); any count of 4 or more opens the level
+		// Only a count of exactly 4 shows the interstitial; any count of 4 or more opens the level
 		// paused and zeroes the stored counter.
 		if(Rshowint == 4)
 		{
 			
-			AppodealAds.Unity.Api.Appodeal.isLoaded(1);
-			AppodealAds.Unity.Api.Appodeal.show(1);
+			AppodealAds.Unity.Api.Appodeal.isLoaded(Appodeal.INTERSTITIAL);
+			AppodealAds.Unity.Api.Appodeal.show(Appodeal.INTERSTITIAL);
 		}
 		
 		
