@@ -531,7 +531,7 @@ void Update () {
 	/// The click sound is played at the camera position so it is heard at full level.
 	/// </summary>
 	void PlaySound_click_button(){
-		AudioSource.PlayClipAtPoint(Click_sound , new Vector3(camera.transform.position.x , camera.transform.position.y , camera.transform.position.z));
+		AudioSource.PlayClipAtPoint(Click_sound , camera.transform.position);
 	}
 
 }

@@ -62,7 +62,7 @@ if(CAMERA_MODE1 == 1){
 }
 
 	void PlaySound_click_button(){
-		AudioSource.PlayClipAtPoint(Click_sound , new Vector3(camera.transform.position.x , camera.transform.position.y , camera.transform.position.z));
+		AudioSource.PlayClipAtPoint(Click_sound , camera.transform.position);
 
 	}
 }

@@ -2838,6 +2838,6 @@ public class Menu_td : MonoBehaviour, IRewardedVideoAdListener
     {
         // Skips when no clip is assigned. PlayClipAtPoint creates a temporary audio source at the
         // camera position, which removes itself once the clip ends.
-        if (Click_sound) AudioSource.PlayClipAtPoint(Click_sound, new Vector3(camera.transform.position.x, camera.transform.position.y, camera.transform.position.z));
+        if (Click_sound) AudioSource.PlayClipAtPoint(Click_sound, camera.transform.position);
     }
 }
